@@ -1,0 +1,14 @@
+using System.Windows;
+using System.Windows.Controls;
+using GalraLor.Wpf.Extensions.Base;
+
+namespace GalraLor.BimTreeCore.UI.ParametersSelection {
+    public partial class OrderItemsControlView : UserControl {
+        /// <summary>
+        /// Only parses the XAML; the class adds no code of its own.
+        /// </summary>
+        public OrderItemsControlView() {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System.Windows.Controls;
+using GalraLor.CommonControls.Filtering.Interfaces;
+
+namespace GalraLor.CommonControls.Filtering.Implementations.RecursiveFilter.View
+{
+    public partial class FilterRuleUserControl
+    {
+        /// <summary>
+        /// The UserControl base comes from the XAML root, not from this declaration.
+        /// </summary>
+        public FilterRuleUserControl()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System.Windows;
+using System.Windows.Controls;
+using GalraLor.CommonControls.Filtering.Implementations.RecursiveFilter.ViewModel;
+using GalraLor.CommonControls.Filtering.Interfaces;
+
+namespace GalraLor.CommonControls.Filtering.Implementations.RecursiveFilter.View
+{
+    /// <summary>
+    /// Interaction logic for FilterSetUserControlAutoSize.xaml
+    /// </summary>
+    public partial class FilterSetUserControlAutoSize
+    {
+        /// <summary>
+        /// No base is declared here; the XAML root makes this a UserControl once
+        /// InitializeComponent runs.
+        /// </summary>
+        public FilterSetUserControlAutoSize()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using Autodesk.Revit.DB;
+using System.Drawing;
+
+namespace GalraLor.Revit.Extentions.Common.Controls
+{
+    public class TreeNodeTagInfo
+    {
+        private ElementId _categoryId;
+        private Bitmap _previewImage;
+        private ElementId _typeId;
+        private ElementId _familyId;
+
+        /// <summary>
+        /// Set by callers on its own; nothing here keeps it in step with PreviewImage.
+        /// </summary>
+        public bool NoImage { get; set; }
+
+        /// <summary>
+        /// This overload leaves FamilyId null; use the four-argument one for entries under a
+        /// family.
+        /// </summary>
+        public TreeNodeTagInfo(ElementId catId, ElementId typeId, Bitmap image)
+        {
+            _categoryId = catId;
+            _typeId = typeId;
+            _previewImage = image;
+        }
+        public TreeNodeTagInfo(ElementId catId, ElementId famId, ElementId typeId, Bitmap image)
+        {
+            _categoryId = catId;
+            _typeId = typeId;
+            _familyId = famId;
+            _previewImage = image;
+        }
+
+        public ElementId TypeId { get => _typeId; set => _typeId = value; }
+        public ElementId FamilyId { get => _familyId; set => _familyId = value; }
+        public Bitmap PreviewImage { get => _previewImage; set => _previewImage = value; }
+        public ElementId CategoryId { get => _categoryId; set => _categoryId = value; }
+    }
+}

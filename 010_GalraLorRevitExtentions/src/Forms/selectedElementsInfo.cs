@@ -1,0 +1,79 @@
+using Autodesk.Revit.DB;
+
+namespace GalraLor.Revit.Extentions.Forms
+{
+    /// <summary>
+    /// Keeps the id, insertion point, host and orientations of one picked element, so the element
+    /// can be recreated or placed again in the same position and orientation.
+    /// </summary>
+    public class SelectedElementsInfo
+    {
+        private Autodesk.Revit.DB.ElementId _id;
+        private Autodesk.Revit.DB.XYZ _insertionPoint;
+        private Autodesk.Revit.DB.Element _host;
+
+        private Autodesk.Revit.DB.XYZ _facingOrientation;
+        private Autodesk.Revit.DB.XYZ _handOrientation;
+        private double _rotation;
+
+        public Autodesk.Revit.DB.XYZ HandOrientation
+        {
+            get { return _handOrientation; }
+            set { _handOrientation = value; }
+        }
+
+        public Autodesk.Revit.DB.XYZ FacingOrientation
+        {
+            get { return _facingOrientation; }
+            set { _facingOrientation = value; }
+        }
+
+        public double Rotation
+        {
+            get { return _rotation; }
+            set { _rotation = value; }
+        }
+
+        public Autodesk.Revit.DB.Element Host
+        {
+            get { return _host; }
+            set { _host = value; }
+        }
+
+        /// <summary>
+        /// This overload leaves FacingOrientation and HandOrientation null and Rotation at 0, so
+        /// code that reads them must check for null or set them afterwards.
+        /// </summary>
+        public SelectedElementsInfo(ElementId id, XYZ insertionPoint, Element host)
+        {
+            _id = id;
+            _insertionPoint = insertionPoint;
+            _host = host;
+        }
+
+        /// <summary>
+        /// Sets every field at once.
+        /// </summary>
+        public SelectedElementsInfo(ElementId id, XYZ insertionPoint, Element host, XYZ facing, double rotation, XYZ handOrientation)
+        {
+            _id = id;
+            _insertionPoint = insertionPoint;
+            _host = host;
+            _facingOrientation = facing;
+            _rotation = rotation;
+            _handOrientation = handOrientation;
+        }
+
+        public XYZ InsertionPoint
+        {
+            get { return _insertionPoint; }
+            set { _insertionPoint = value; }
+        }
+
+        public ElementId Id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+    }
+}
