@@ -1,7 +1,6 @@
 using System.Windows;
 using GalraLor.Wpf.Extensions.Base;
 using System.ComponentModel;
-using GalraLor.CommonControls.UI.Grouping;
 namespace GalraLor.BimTreeCore.UI.Grouping {
     public partial class SimpleSelectItemsMainWindow : Window {
         public SimpleSelectItemsMainWindow() {

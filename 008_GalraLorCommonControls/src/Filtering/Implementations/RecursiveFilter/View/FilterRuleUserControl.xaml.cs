@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using GalraLor.CommonControls.Filtering.Interfaces;
 
 namespace GalraLor.CommonControls.Filtering.Implementations.RecursiveFilter.View
 {

@@ -1,5 +1,3 @@
-using GalraLor.CommonControls.Filtering.Implementations.RecursiveFilter.ViewModel;
-using GalraLor.CommonControls.Filtering.Interfaces;
 
 namespace GalraLor.CommonControls.Filtering.Implementations.RecursiveFilter.View
 {

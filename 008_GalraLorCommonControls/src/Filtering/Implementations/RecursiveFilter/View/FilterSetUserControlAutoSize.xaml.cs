@@ -1,7 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using GalraLor.CommonControls.Filtering.Implementations.RecursiveFilter.ViewModel;
-using GalraLor.CommonControls.Filtering.Interfaces;
 
 namespace GalraLor.CommonControls.Filtering.Implementations.RecursiveFilter.View
 {

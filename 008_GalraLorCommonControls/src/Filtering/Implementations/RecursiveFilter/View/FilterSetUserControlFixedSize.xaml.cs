@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using GalraLor.CommonControls.Filtering.Implementations.RecursiveFilter.ViewModel;
 
 namespace GalraLor.CommonControls.Filtering.Implementations.RecursiveFilter.View
 {

@@ -1,0 +1,5 @@
+namespace GalraLor.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
+
+public interface IParsedElement
+{
+}

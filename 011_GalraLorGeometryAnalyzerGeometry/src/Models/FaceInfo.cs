@@ -1,0 +1,5 @@
+namespace GalraLor.GeometryAnalyzer.Models;
+
+public class FaceInfo
+{
+}

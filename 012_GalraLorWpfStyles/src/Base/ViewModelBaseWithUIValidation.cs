@@ -1,0 +1,6 @@
+namespace GalraLor.Wpf.Extensions.Base
+{
+    public class ViewModelBaseWithUIValidation : ViewModelBase
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace GalraLor.Wpf.Styles
+{
+    public interface IThemeResources
+    {
+    }
+}

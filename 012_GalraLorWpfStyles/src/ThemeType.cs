@@ -1,0 +1,8 @@
+namespace GalraLor.Wpf.Styles
+{
+    public enum ThemeType
+    {
+        Light,
+        Dark
+    }
+}
