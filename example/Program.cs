@@ -27,8 +27,8 @@ foreach (var line in lines.Distinct(new LineComparer()))
 
 var swallower = new CantReplaceWarningSwallower();
 var warning = new FailureDefinitionId();
-Console.WriteLine("A warning: " + swallower.PreprocessFailures(new FailuresAccessor("Replace type", new FailureMessageAccessor(warning))));
-Console.WriteLine("A type that can't be made: " + swallower.PreprocessFailures(new FailuresAccessor("Replace type",
+Console.WriteLine("A warning: " + swallower.PreprocessFailures(new FailuresAccessor(new FailureMessageAccessor(warning))));
+Console.WriteLine("A type that can't be made: " + swallower.PreprocessFailures(new FailuresAccessor(
     new FailureMessageAccessor(BuiltInFailures.FamilyFailures.CannotMakeTypeCB))));
-Console.WriteLine("A failure tried three times: " + swallower.PreprocessFailures(new FailuresAccessor("Replace type",
+Console.WriteLine("A failure tried three times: " + swallower.PreprocessFailures(new FailuresAccessor(
     new FailureMessageAccessor(warning, FailureResolutionType.Default, FailureResolutionType.Default, FailureResolutionType.DeleteElements))));

@@ -200,16 +200,11 @@ namespace Autodesk.Revit.DB
     /// <summary>
     /// The failures of one transaction, as the host hands them to a preprocessor.
     /// </summary>
-    public class FailuresAccessor(string transactionName, params FailureMessageAccessor[] failures)
+    public class FailuresAccessor(params FailureMessageAccessor[] failures)
     {
         public IList<FailureMessageAccessor> GetFailureMessages()
         {
             return failures;
-        }
-
-        public string GetTransactionName()
-        {
-            return transactionName;
         }
 
         public IList<FailureResolutionType> GetAttemptedResolutionTypes(FailureMessageAccessor failure)

@@ -73,13 +73,13 @@ namespace Tests
             Console.SetOut(dialogs);
             try
             {
-                Assert.Equal(FailureProcessingResult.Continue, swallower.PreprocessFailures(new FailuresAccessor("Replace",
+                Assert.Equal(FailureProcessingResult.Continue, swallower.PreprocessFailures(new FailuresAccessor(
                     new FailureMessageAccessor(warning, FailureResolutionType.Default, FailureResolutionType.DeleteElements))));
-                Assert.Equal(FailureProcessingResult.ProceedWithRollBack, swallower.PreprocessFailures(new FailuresAccessor("Replace",
+                Assert.Equal(FailureProcessingResult.ProceedWithRollBack, swallower.PreprocessFailures(new FailuresAccessor(
                     new FailureMessageAccessor(BuiltInFailures.FamilyFailures.CannotMakeTypeCB))));
                 Assert.Equal("", dialogs.ToString());
 
-                Assert.Equal(FailureProcessingResult.ProceedWithRollBack, swallower.PreprocessFailures(new FailuresAccessor("Replace",
+                Assert.Equal(FailureProcessingResult.ProceedWithRollBack, swallower.PreprocessFailures(new FailuresAccessor(
                     new FailureMessageAccessor(warning),
                     new FailureMessageAccessor(warning, FailureResolutionType.Default, FailureResolutionType.Default, FailureResolutionType.DeleteElements))));
                 Assert.Contains("transaction will be rolled back", dialogs.ToString());

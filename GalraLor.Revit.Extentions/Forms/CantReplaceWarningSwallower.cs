@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
 
@@ -8,16 +7,11 @@ public class CantReplaceWarningSwallower : IFailuresPreprocessor
 {
     public FailureProcessingResult PreprocessFailures(FailuresAccessor failuresAccessor)
     {
-        var failMessages = new List<FailureResolutionType>();
-        var failList = new List<FailureMessageAccessor>();
+        var failureMessages = failuresAccessor.GetFailureMessages();
 
-        var fails = failuresAccessor.GetFailureMessages();
-
-        var transName = failuresAccessor.GetTransactionName();
-
-        foreach (var elem in fails)
+        foreach (var failureMessage in failureMessages)
         {
-            var attemptedResolutionTypes = failuresAccessor.GetAttemptedResolutionTypes(elem);
+            var attemptedResolutionTypes = failuresAccessor.GetAttemptedResolutionTypes(failureMessage);
 
             // Any one failure with three or more attempted resolutions rolls back the whole
             // transaction, and the first match ends the scan.
@@ -28,7 +22,7 @@ public class CantReplaceWarningSwallower : IFailuresPreprocessor
             }
 
             // A type that cannot be made rolls back without showing a dialog.
-            if (elem.GetFailureDefinitionId() == BuiltInFailures.FamilyFailures.CannotMakeTypeCB)
+            if (failureMessage.GetFailureDefinitionId() == BuiltInFailures.FamilyFailures.CannotMakeTypeCB)
                 return FailureProcessingResult.ProceedWithRollBack;
         }
 
