@@ -17,8 +17,7 @@ namespace GalraLor.SmartBrowser.Mui
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string GetString(string mlCode, string defaultValue = "")
         {
-            var res = Localization.GetString(Assembly.GetExecutingAssembly(), mlCode, defaultValue);
-            return res;
+            return Localization.GetString(Assembly.GetExecutingAssembly(), mlCode, defaultValue);
         }
         /// <summary>
         /// Looks up the calling component's assembly, not this one; inlining would shift that to
@@ -27,8 +26,7 @@ namespace GalraLor.SmartBrowser.Mui
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string GetString(string name, object[] arguments)
         {
-            var res = Localization.GetString(Assembly.GetCallingAssembly(), name, arguments);
-            return res;
+            return Localization.GetString(Assembly.GetCallingAssembly(), name, arguments);
         }
         /// <summary>
         /// Localizes the Text property of control and its contained controls.

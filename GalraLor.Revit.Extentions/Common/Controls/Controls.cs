@@ -25,10 +25,9 @@ namespace GalraLor.Revit.Extentions.Common.Controls
     {
         public static string TranslateGroupField(string value)
         {
-            var languages = Localization.Language;
             // Only the exact code "en" skips translation. Any other value, including "en-US", goes
             // through the lookups below.
-            if (languages == "en")
+            if (Localization.Language == "en")
             {
                 return value;
             }
@@ -54,12 +53,12 @@ namespace GalraLor.Revit.Extentions.Common.Controls
 
     public class ListViewItemSorterForDefaultIndexes : IComparer<ListViewFieldsOrderListClass>
     {
-        public int Compare(ListViewFieldsOrderListClass index1, ListViewFieldsOrderListClass index2)
+        public int Compare(ListViewFieldsOrderListClass x, ListViewFieldsOrderListClass y)
         {
             // Sorts ascending by defaultIndex, so entries return to their default order. Equal
             // indexes compare as 0, so List.Sort may put tied entries in any order. A null entry
             // throws NullReferenceException.
-            return index1.defaultIndex.CompareTo(index2.defaultIndex);
+            return x.defaultIndex.CompareTo(y.defaultIndex);
         }
     }
 }
