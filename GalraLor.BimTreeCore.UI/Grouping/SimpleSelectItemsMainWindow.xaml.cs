@@ -17,19 +17,19 @@ namespace GalraLor.BimTreeCore.UI.Grouping {
             Loaded -= MainView_Loaded;
         }
         private void ViewClosing(object sender, CancelEventArgs e) {
-            var b = (ViewModelBase)DataContext;
+            var model = (ViewModelBase)DataContext;
             // A refusal cancels closing and leaves the window open.
-            if (b.CanClose(null) == false) {
+            if (model.CanClose(null) == false) {
                 e.Cancel = true;
                 return;
             }
-            // Detached first so that a Close raised by b.CloseView does not come back into this
+            // Detached first so that a Close raised by model.CloseView does not come back into this
             // window.
-            b.Close -= CloseView;
-            b.CloseView(true);
+            model.Close -= CloseView;
+            model.CloseView(true);
         }
-        public void CloseView(bool b) {
-            DialogResult = b;
+        public void CloseView(bool result) {
+            DialogResult = result;
             ((ViewModelBase)DataContext).Close -= CloseView;
             Close();
         }

@@ -9,7 +9,7 @@ using GalraLor.Wpf.Extensions.Base;
 using GalraLor.BimTreeCore.UI.ParametersSelection;
 
 namespace GalraLor.BimTreeCore.UI.QuickHide.Views {
-    public partial class QuickHideMainView : Page, Autodesk.Revit.UI.IDockablePaneProvider {
+    public partial class QuickHideMainView : Page, IDockablePaneProvider {
         public QuickHideMainView() {
             // Runs before InitializeComponent, so it has happened by the time the XAML is parsed.
             Wpf.Preload.Preloader.Load();
@@ -20,11 +20,11 @@ namespace GalraLor.BimTreeCore.UI.QuickHide.Views {
             DataContext = bimModel;
             // With no parent view, the model's ViewLoaded runs here at once.
             if (bimModel.ParentView != null) return;
-            ((QuickHideRepresenterModel)DataContext).ViewLoaded();
+            bimModel.ViewLoaded();
         }
         private void MainView_Loaded(object sender, RoutedEventArgs e) {
             // DataContext is still null if SetModel has not been called yet.
-            if ((((QuickHideRepresenterModel)DataContext) != null)) {
+            if (DataContext != null) {
                 ((QuickHideRepresenterModel)DataContext).ViewLoaded();
             }
             // Loaded fires each time the page re-enters the visual tree, so detaching keeps this
@@ -32,15 +32,15 @@ namespace GalraLor.BimTreeCore.UI.QuickHide.Views {
             Loaded -= MainView_Loaded;
         }
         private void ViewClosing(object sender, CancelEventArgs e) {
-            var b = (ViewModelBaseWithUIValidation)DataContext;
-            if (b.CanClose(null) == false) {
+            var model = (ViewModelBaseWithUIValidation)DataContext;
+            if (model.CanClose(null) == false) {
                 e.Cancel = true;
                 return;
             }
-            b.Close -= CloseView;
-            b.CloseView(true);
+            model.Close -= CloseView;
+            model.CloseView(true);
         }
-        private void CloseView(bool b) {
+        private void CloseView(bool result) {
             ((QuickHideRepresenterModel)DataContext).Close -= CloseView;
         }
         public void SetupDockablePane(DockablePaneProviderData data) {
