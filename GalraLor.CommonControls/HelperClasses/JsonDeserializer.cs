@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -33,9 +34,9 @@ namespace GalraLor.CommonControls.HelperClasses
         /// <summary>
         /// Neither path method catches, so missing files and bad JSON throw.
         /// </summary>
-        public static System.Collections.Generic.List<T> DeserializeJsonFromPathList(string path)
+        public static List<T> DeserializeJsonFromPathList(string path)
         {
-            return JsonConvert.DeserializeObject<System.Collections.Generic.List<T>>(File.ReadAllText(path));
+            return JsonConvert.DeserializeObject<List<T>>(File.ReadAllText(path));
         }
 
         public static T DeserializeJsonFromPath(string path)
@@ -56,11 +57,11 @@ namespace GalraLor.CommonControls.HelperClasses
             }
         }
 
-        public static string Serialize(object json)
+        public static string Serialize(object value)
         {
             try
             {
-                return JsonConvert.SerializeObject(json);
+                return JsonConvert.SerializeObject(value);
             }
 
             catch

@@ -8,21 +8,21 @@ namespace GalraLor.Revit.Extentions.Forms
     /// </summary>
     public class SelectedElementsInfo
     {
-        private Autodesk.Revit.DB.ElementId _id;
-        private Autodesk.Revit.DB.XYZ _insertionPoint;
-        private Autodesk.Revit.DB.Element _host;
+        private ElementId _id;
+        private XYZ _insertionPoint;
+        private Element _host;
 
-        private Autodesk.Revit.DB.XYZ _facingOrientation;
-        private Autodesk.Revit.DB.XYZ _handOrientation;
+        private XYZ _facingOrientation;
+        private XYZ _handOrientation;
         private double _rotation;
 
-        public Autodesk.Revit.DB.XYZ HandOrientation
+        public XYZ HandOrientation
         {
             get { return _handOrientation; }
             set { _handOrientation = value; }
         }
 
-        public Autodesk.Revit.DB.XYZ FacingOrientation
+        public XYZ FacingOrientation
         {
             get { return _facingOrientation; }
             set { _facingOrientation = value; }
@@ -34,7 +34,7 @@ namespace GalraLor.Revit.Extentions.Forms
             set { _rotation = value; }
         }
 
-        public Autodesk.Revit.DB.Element Host
+        public Element Host
         {
             get { return _host; }
             set { _host = value; }
